@@ -17,16 +17,16 @@ namespace Sudoku.WinForm {
             }
 
             // One Width per character: 5 characters at Width 20 gives 100.
-            var height = length * Width;
+            var textWidth = length * Width;
 
             // Text goes one Width above the label, or at offset when that would reach the top
             // edge; Location.Y 20, Width 30 gives offset.
             var y = Location.Y - Width <= 0 ? offset : Location.Y - Width;
             if (Location.Y - Width <= 0) {
-                g.FillRectangle(Brushes.Transparent, offset, y, height, Width);
+                g.FillRectangle(Brushes.Transparent, offset, y, textWidth, Width);
             }
             else {
-                g.FillRectangle(Brushes.Transparent, offset, y, height, Width);
+                g.FillRectangle(Brushes.Transparent, offset, y, textWidth, Width);
             }
 
             for (var i = 0; i < length; i++) {
